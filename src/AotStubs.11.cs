@@ -26,8 +26,7 @@ namespace Ludiq.Generated.Aot {
 	/// method or a closed generic type. That forces the build to compile and keep it. The bodies
 	/// only need to compile; no result is read.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// Method names follow component, then operator, with op_Equality, op_Implicit and
 		/// op_Inequality being the names C# gives to ==, the bool conversion and !=. Each of these

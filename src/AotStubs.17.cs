@@ -11,8 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// it. The stubs exist only for the references their bodies contain; they are not meant to do
 	/// work when run.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve and PreserveAttribute name the same attribute, because C# lets the suffix be

@@ -22,8 +22,7 @@ namespace Ludiq.Generated.Aot
 	 /// takes UnityEngine.Object parameters, so the same operator code and the same closed invoker
 	 /// types are referenced each time.
 	 /// </summary>
-	 [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Truth-test stub. The single UnityEngine.Object parameter in the signature comment is why

@@ -13,7 +13,7 @@ namespace Ludiq.Generated.Aot
 	/// instantiation from IL2CPP builds.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The name encodes the graph member it covers. Every op_Equality stub for a Unity object
