@@ -145,6 +145,7 @@ namespace Ludiq.Generated.Aot
         public static void UnityEngine_Vector4_op_UnaryNegation()
         {
             Vector4 a = new Vector4();
+            Vector4 c = -a;
             StaticFunctionInvoker<Vector4, Vector4> b = new StaticFunctionInvoker<Vector4, Vector4>(null);
             b.Invoke(null, a);
             b.Invoke(null);
