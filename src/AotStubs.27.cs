@@ -637,6 +637,7 @@ namespace Ludiq.Generated.Aot
 		{
 			{
 				UnityEngine.Vector2 arg0 = default(UnityEngine.Vector2);
+				UnityEngine.Vector2 result = -arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(null);
 				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
@@ -754,6 +755,7 @@ namespace Ludiq.Generated.Aot
 		{
 			{
 				UnityEngine.Vector3 arg0 = default(UnityEngine.Vector3);
+				UnityEngine.Vector3 result = -arg0;
 				var invoker = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(null);
 				invoker.Invoke(null, arg0);
 				invoker.Invoke(null);
