@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -52,14 +51,8 @@ namespace Ludiq.Generated.Aot.Tests
 				var keeps = Kept(stub, member).ToList();
 				if (keeps.Count == 0)
 				{
-					// float's comparisons are no methods, and the unary negations name only their invoker.
-					if (name.Groups["type"].Value == "float")
-						return RuntimeType(stub) != "Ludiq.StaticFunctionInvoker`3<System.Single,System.Single,System.Boolean>";
-					if (member != "op_UnaryNegation")
-						return true;
-					var type = Type.GetType(name.Groups["type"].Value.Replace('_', '.') + ", Stubs", true);
-					var method = type.GetMethod(member);
-					return RuntimeType(stub) != $"Ludiq.StaticFunctionInvoker`2<{method.GetParameters()[0].ParameterType.FullName},{method.ReturnType.FullName}>";
+					// float's comparisons are no methods.
+					return name.Groups["type"].Value != "float" || RuntimeType(stub) != "Ludiq.StaticFunctionInvoker`3<System.Single,System.Single,System.Boolean>";
 				}
 				return keeps.Count != 1 || Underscored(keeps[0].DeclaringType) != name.Groups["type"].Value || !Fits(stub, keeps[0], null);
 			}).Select(stub => stub.Name));
