@@ -33,13 +33,13 @@ namespace Ludiq.Generated.Aot
 			// and a bool result. Changing any of them would preserve a different generic
 			// instantiation and leave the one a graph needs without ahead-of-time code. The cast
 			// makes the null bind to the constructor overload that takes a MethodInfo.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			var stubberInvokera61b21140c7d48db872a98f805c9a6ff = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
 			// Calling Invoke with both operands makes the compiler emit code for that call on this
 			// closed type. The argument count follows the operator's two parameters.
-			invoker.Invoke(null, p0, p1);
+			stubberInvokera61b21140c7d48db872a98f805c9a6ff.Invoke(null, p0, p1);
 			// The single-argument Invoke call is referenced as well, so both call shapes are
 			// compiled for this instantiation.
-			invoker.Invoke(null);
+			stubberInvokera61b21140c7d48db872a98f805c9a6ff.Invoke(null);
 		}
 
 		/// <summary>
@@ -57,9 +57,9 @@ namespace Ludiq.Generated.Aot
 			bool o = p0 == p1;
 			// Equality and inequality share one signature, so their invoker types are identical.
 			// The stubs differ only in which operator the line above references.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokera91f75c40eab4adf8d2031b7e6ae9dc0 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokera91f75c40eab4adf8d2031b7e6ae9dc0.Invoke(null, p0, p1);
+			stubberInvokera91f75c40eab4adf8d2031b7e6ae9dc0.Invoke(null);
 		}
 
 		/// <summary>
@@ -75,15 +75,15 @@ namespace Ludiq.Generated.Aot
 			bool o = (bool)p0;
 			// The conversion has one operand and a bool result, so this invoker takes two type
 			// arguments instead of the three used by the comparison stubs.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			var stubberInvokerc16d4f5db3d446fbbf0acde96ce45ac5 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
 			// Invoke receives the single operand, matching the conversion's one parameter.
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			stubberInvokerc16d4f5db3d446fbbf0acde96ce45ac5.Invoke(null, p0);
+			stubberInvokerc16d4f5db3d446fbbf0acde96ce45ac5.Invoke(null);
 		}
 
 		/// <summary>
 		/// From here each widget type has three stubs in the order equality, truth test,
-		/// inequality. Their bodies match the ones above.
+		/// inequality. Their bodies match the ones above apart from the invoker's local name.
 		/// </summary>
 		[Preserve]
 		public static void UIWidgets_Examples_TrackDialog_op_Inequality()
@@ -91,9 +91,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker98e8fcd7a3ce42f1b7d45cb6a63db452 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker98e8fcd7a3ce42f1b7d45cb6a63db452.Invoke(null, p0, p1);
+			stubberInvoker98e8fcd7a3ce42f1b7d45cb6a63db452.Invoke(null);
 		}
 
 		[Preserve]
@@ -105,9 +105,9 @@ namespace Ludiq.Generated.Aot
 			// Every comparison stub constructs the same closed invoker type. That instantiation
 			// therefore stays in the build as long as any one of them remains. Removing a single
 			// stub drops only the reference to that widget's named operator.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokera0fe3337aa834b6692164cc73fa0012e = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokera0fe3337aa834b6692164cc73fa0012e.Invoke(null, p0, p1);
+			stubberInvokera0fe3337aa834b6692164cc73fa0012e.Invoke(null);
 		}
 
 		[Preserve]
@@ -117,9 +117,9 @@ namespace Ludiq.Generated.Aot
 			bool o = (bool)p0;
 			// The same holds for the truth-test stubs: they all share one two-argument invoker
 			// instantiation.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvokerb421054340114bcf8294dfe56e42c3f3 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerb421054340114bcf8294dfe56e42c3f3.Invoke(null, p0);
+			stubberInvokerb421054340114bcf8294dfe56e42c3f3.Invoke(null);
 		}
 
 		[Preserve]
@@ -128,9 +128,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker342d6db551c947bfa7e637531dbf74cc = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker342d6db551c947bfa7e637531dbf74cc.Invoke(null, p0, p1);
+			stubberInvoker342d6db551c947bfa7e637531dbf74cc.Invoke(null);
 		}
 
 		[Preserve]
@@ -139,9 +139,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker08a6e121ad7c4ed2b1ce15cce95232fb = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker08a6e121ad7c4ed2b1ce15cce95232fb.Invoke(null, p0, p1);
+			stubberInvoker08a6e121ad7c4ed2b1ce15cce95232fb.Invoke(null);
 		}
 
 		[Preserve]
@@ -149,9 +149,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker21a2581d16ee43cd9c573b167b21cdca = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker21a2581d16ee43cd9c573b167b21cdca.Invoke(null, p0);
+			stubberInvoker21a2581d16ee43cd9c573b167b21cdca.Invoke(null);
 		}
 
 		[Preserve]
@@ -160,9 +160,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerb53ee99bd01144be85b755e102f6e256 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerb53ee99bd01144be85b755e102f6e256.Invoke(null, p0, p1);
+			stubberInvokerb53ee99bd01144be85b755e102f6e256.Invoke(null);
 		}
 
 		[Preserve]
@@ -174,9 +174,9 @@ namespace Ludiq.Generated.Aot
 			// The tree view widgets below add no members of their own to these stubs. Their
 			// operators still resolve to UnityEngine.Object, so the operand types stay
 			// UnityEngine.Object rather than the widget type.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker48b3c1c6cfe34e31938cbeadfe534829 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker48b3c1c6cfe34e31938cbeadfe534829.Invoke(null, p0, p1);
+			stubberInvoker48b3c1c6cfe34e31938cbeadfe534829.Invoke(null);
 		}
 
 		[Preserve]
@@ -184,9 +184,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker5ca435a64d7441a8a493ef4b1e2016d3 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker5ca435a64d7441a8a493ef4b1e2016d3.Invoke(null, p0);
+			stubberInvoker5ca435a64d7441a8a493ef4b1e2016d3.Invoke(null);
 		}
 
 		[Preserve]
@@ -195,9 +195,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokercf259a442e3e4513b2d24237ff039e4b = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokercf259a442e3e4513b2d24237ff039e4b.Invoke(null, p0, p1);
+			stubberInvokercf259a442e3e4513b2d24237ff039e4b.Invoke(null);
 		}
 
 		[Preserve]
@@ -206,9 +206,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker8badab9230ff4180a35a7941167c7055 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker8badab9230ff4180a35a7941167c7055.Invoke(null, p0, p1);
+			stubberInvoker8badab9230ff4180a35a7941167c7055.Invoke(null);
 		}
 
 		[Preserve]
@@ -216,9 +216,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker734db88a3dc34f3d8207496d7b6411b5 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker734db88a3dc34f3d8207496d7b6411b5.Invoke(null, p0);
+			stubberInvoker734db88a3dc34f3d8207496d7b6411b5.Invoke(null);
 		}
 
 		[Preserve]
@@ -227,9 +227,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker85058732957848d8ba5ae4af2fa52a64 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker85058732957848d8ba5ae4af2fa52a64.Invoke(null, p0, p1);
+			stubberInvoker85058732957848d8ba5ae4af2fa52a64.Invoke(null);
 		}
 
 		[Preserve]
@@ -238,9 +238,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker86d2a267c287456eb961b2021f3179f6 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker86d2a267c287456eb961b2021f3179f6.Invoke(null, p0, p1);
+			stubberInvoker86d2a267c287456eb961b2021f3179f6.Invoke(null);
 		}
 
 		[Preserve]
@@ -248,9 +248,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvokerb43fce18cf3743cdacb9b0b23015f34e = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerb43fce18cf3743cdacb9b0b23015f34e.Invoke(null, p0);
+			stubberInvokerb43fce18cf3743cdacb9b0b23015f34e.Invoke(null);
 		}
 
 		[Preserve]
@@ -259,9 +259,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker5e955aa97dda46f3b71ea19038c4d90a = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker5e955aa97dda46f3b71ea19038c4d90a.Invoke(null, p0, p1);
+			stubberInvoker5e955aa97dda46f3b71ea19038c4d90a.Invoke(null);
 		}
 
 		[Preserve]
@@ -270,9 +270,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerfc8edb2f392848079ddab6b13cfe940f = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerfc8edb2f392848079ddab6b13cfe940f.Invoke(null, p0, p1);
+			stubberInvokerfc8edb2f392848079ddab6b13cfe940f.Invoke(null);
 		}
 
 		[Preserve]
@@ -280,9 +280,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvokeref0454e953f84764820a03385b79baef = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokeref0454e953f84764820a03385b79baef.Invoke(null, p0);
+			stubberInvokeref0454e953f84764820a03385b79baef.Invoke(null);
 		}
 
 		[Preserve]
@@ -291,9 +291,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker3e2a57cc0d394d8fa8bc54a428c809c1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker3e2a57cc0d394d8fa8bc54a428c809c1.Invoke(null, p0, p1);
+			stubberInvoker3e2a57cc0d394d8fa8bc54a428c809c1.Invoke(null);
 		}
 
 		[Preserve]
@@ -302,9 +302,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker31dea78ababb44b68d8d90d170e13bf1 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker31dea78ababb44b68d8d90d170e13bf1.Invoke(null, p0, p1);
+			stubberInvoker31dea78ababb44b68d8d90d170e13bf1.Invoke(null);
 		}
 
 		[Preserve]
@@ -312,9 +312,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvokere21847c2930d4113a53307cd51740cda = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokere21847c2930d4113a53307cd51740cda.Invoke(null, p0);
+			stubberInvokere21847c2930d4113a53307cd51740cda.Invoke(null);
 		}
 
 		[Preserve]
@@ -323,9 +323,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker6948e62c2c0441b4bf179eacd597253b = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker6948e62c2c0441b4bf179eacd597253b.Invoke(null, p0, p1);
+			stubberInvoker6948e62c2c0441b4bf179eacd597253b.Invoke(null);
 		}
 
 		[Preserve]
@@ -334,9 +334,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker68171322a6b947cb9c036102a1e5c768 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker68171322a6b947cb9c036102a1e5c768.Invoke(null, p0, p1);
+			stubberInvoker68171322a6b947cb9c036102a1e5c768.Invoke(null);
 		}
 
 		[Preserve]
@@ -344,9 +344,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker7405eb23cda443d6a595deb156b95a5f = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker7405eb23cda443d6a595deb156b95a5f.Invoke(null, p0);
+			stubberInvoker7405eb23cda443d6a595deb156b95a5f.Invoke(null);
 		}
 
 		[Preserve]
@@ -355,9 +355,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker5eb4703b018445c1a8d3f4be53703ac7 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker5eb4703b018445c1a8d3f4be53703ac7.Invoke(null, p0, p1);
+			stubberInvoker5eb4703b018445c1a8d3f4be53703ac7.Invoke(null);
 		}
 
 		[Preserve]
@@ -366,9 +366,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerb8bb58e7ff2d4aff8a850f56490576ee = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerb8bb58e7ff2d4aff8a850f56490576ee.Invoke(null, p0, p1);
+			stubberInvokerb8bb58e7ff2d4aff8a850f56490576ee.Invoke(null);
 		}
 
 		[Preserve]
@@ -376,9 +376,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker17c5affc33fd49da80f46cb71af0f73c = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker17c5affc33fd49da80f46cb71af0f73c.Invoke(null, p0);
+			stubberInvoker17c5affc33fd49da80f46cb71af0f73c.Invoke(null);
 		}
 
 		[Preserve]
@@ -387,9 +387,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokera185b2c58e374b9f9063c0aafb9ac3bb = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokera185b2c58e374b9f9063c0aafb9ac3bb.Invoke(null, p0, p1);
+			stubberInvokera185b2c58e374b9f9063c0aafb9ac3bb.Invoke(null);
 		}
 
 		[Preserve]
@@ -398,9 +398,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerec773f98f0a74195aeb4a35dcfed096a = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerec773f98f0a74195aeb4a35dcfed096a.Invoke(null, p0, p1);
+			stubberInvokerec773f98f0a74195aeb4a35dcfed096a.Invoke(null);
 		}
 
 		[Preserve]
@@ -408,9 +408,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker79f3353599fe41048e1c1a9bdba080ac = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker79f3353599fe41048e1c1a9bdba080ac.Invoke(null, p0);
+			stubberInvoker79f3353599fe41048e1c1a9bdba080ac.Invoke(null);
 		}
 
 		[Preserve]
@@ -419,9 +419,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokera6e8ccd6bbc143c2ab6d41723c164830 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokera6e8ccd6bbc143c2ab6d41723c164830.Invoke(null, p0, p1);
+			stubberInvokera6e8ccd6bbc143c2ab6d41723c164830.Invoke(null);
 		}
 
 		[Preserve]
@@ -430,9 +430,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker554f1801ca41497abd1a1dcac5ec80e4 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker554f1801ca41497abd1a1dcac5ec80e4.Invoke(null, p0, p1);
+			stubberInvoker554f1801ca41497abd1a1dcac5ec80e4.Invoke(null);
 		}
 
 		[Preserve]
@@ -440,9 +440,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvokeraa68ffc6f42c4021a55f76ec842f2993 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokeraa68ffc6f42c4021a55f76ec842f2993.Invoke(null, p0);
+			stubberInvokeraa68ffc6f42c4021a55f76ec842f2993.Invoke(null);
 		}
 
 		[Preserve]
@@ -451,9 +451,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker7741e04b17dd490b90599ee25210906c = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker7741e04b17dd490b90599ee25210906c.Invoke(null, p0, p1);
+			stubberInvoker7741e04b17dd490b90599ee25210906c.Invoke(null);
 		}
 
 		[Preserve]
@@ -462,9 +462,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker9c5b4fc3d3d4410b8edcdbfef0cbe199 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker9c5b4fc3d3d4410b8edcdbfef0cbe199.Invoke(null, p0, p1);
+			stubberInvoker9c5b4fc3d3d4410b8edcdbfef0cbe199.Invoke(null);
 		}
 
 		[Preserve]
@@ -472,9 +472,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker9fda066632624d2e8ab038da104dffd1 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker9fda066632624d2e8ab038da104dffd1.Invoke(null, p0);
+			stubberInvoker9fda066632624d2e8ab038da104dffd1.Invoke(null);
 		}
 
 		[Preserve]
@@ -483,9 +483,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker7eec2c2f182f46bfb20da237d260a578 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker7eec2c2f182f46bfb20da237d260a578.Invoke(null, p0, p1);
+			stubberInvoker7eec2c2f182f46bfb20da237d260a578.Invoke(null);
 		}
 
 		[Preserve]
@@ -494,9 +494,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerdd8b77d2d1ea47cf94aeaa5237b99a09 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerdd8b77d2d1ea47cf94aeaa5237b99a09.Invoke(null, p0, p1);
+			stubberInvokerdd8b77d2d1ea47cf94aeaa5237b99a09.Invoke(null);
 		}
 
 		[Preserve]
@@ -504,9 +504,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker53321f26d40648f8948fccee4ec8eb85 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker53321f26d40648f8948fccee4ec8eb85.Invoke(null, p0);
+			stubberInvoker53321f26d40648f8948fccee4ec8eb85.Invoke(null);
 		}
 
 		[Preserve]
@@ -515,9 +515,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokere0b71789b7a14688b9b1373ac3524fc8 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokere0b71789b7a14688b9b1373ac3524fc8.Invoke(null, p0, p1);
+			stubberInvokere0b71789b7a14688b9b1373ac3524fc8.Invoke(null);
 		}
 
 		[Preserve]
@@ -526,9 +526,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerec8fa40c668b4110bd405342d1288cb3 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerec8fa40c668b4110bd405342d1288cb3.Invoke(null, p0, p1);
+			stubberInvokerec8fa40c668b4110bd405342d1288cb3.Invoke(null);
 		}
 
 		[Preserve]
@@ -536,9 +536,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker923bc9dba9e9426b960d57d23de7063b = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker923bc9dba9e9426b960d57d23de7063b.Invoke(null, p0);
+			stubberInvoker923bc9dba9e9426b960d57d23de7063b.Invoke(null);
 		}
 
 		[Preserve]
@@ -547,9 +547,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker067323f06094454c8e4d3fc20eebffe6 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker067323f06094454c8e4d3fc20eebffe6.Invoke(null, p0, p1);
+			stubberInvoker067323f06094454c8e4d3fc20eebffe6.Invoke(null);
 		}
 
 		[Preserve]
@@ -558,9 +558,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerb3f34b11fdfa4369b690ede78d7ee359 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerb3f34b11fdfa4369b690ede78d7ee359.Invoke(null, p0, p1);
+			stubberInvokerb3f34b11fdfa4369b690ede78d7ee359.Invoke(null);
 		}
 
 		[Preserve]
@@ -568,9 +568,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker19521da73e3a4b27ae1685e4361e7290 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker19521da73e3a4b27ae1685e4361e7290.Invoke(null, p0);
+			stubberInvoker19521da73e3a4b27ae1685e4361e7290.Invoke(null);
 		}
 
 		[Preserve]
@@ -579,9 +579,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerd43ff810d18245ea8bd0fab5144c4ba9 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerd43ff810d18245ea8bd0fab5144c4ba9.Invoke(null, p0, p1);
+			stubberInvokerd43ff810d18245ea8bd0fab5144c4ba9.Invoke(null);
 		}
 
 		[Preserve]
@@ -590,9 +590,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvokerbb9c8db66b224c01912405c65b590443 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvokerbb9c8db66b224c01912405c65b590443.Invoke(null, p0, p1);
+			stubberInvokerbb9c8db66b224c01912405c65b590443.Invoke(null);
 		}
 
 		[Preserve]
@@ -600,9 +600,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker18f0061aea3b4aefb19a726d7ddfc810 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker18f0061aea3b4aefb19a726d7ddfc810.Invoke(null, p0);
+			stubberInvoker18f0061aea3b4aefb19a726d7ddfc810.Invoke(null);
 		}
 
 		[Preserve]
@@ -611,9 +611,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker4731151109bf43a2b44b1075e7b922c0 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker4731151109bf43a2b44b1075e7b922c0.Invoke(null, p0, p1);
+			stubberInvoker4731151109bf43a2b44b1075e7b922c0.Invoke(null);
 		}
 
 		[Preserve]
@@ -622,9 +622,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker0164de40916944c28067db60142a71ca = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker0164de40916944c28067db60142a71ca.Invoke(null, p0, p1);
+			stubberInvoker0164de40916944c28067db60142a71ca.Invoke(null);
 		}
 
 		[Preserve]
@@ -632,9 +632,9 @@ namespace Ludiq.Generated.Aot
 		{
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			bool o = (bool)p0;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0);
-			invoker.Invoke(null);
+			var stubberInvoker339379cb424147da8b1ab3660ad34450 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker339379cb424147da8b1ab3660ad34450.Invoke(null, p0);
+			stubberInvoker339379cb424147da8b1ab3660ad34450.Invoke(null);
 		}
 
 		[Preserve]
@@ -643,9 +643,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 != p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker2865c148f8f64d91957f7e6fc7d65e3d = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker2865c148f8f64d91957f7e6fc7d65e3d.Invoke(null, p0, p1);
+			stubberInvoker2865c148f8f64d91957f7e6fc7d65e3d.Invoke(null);
 		}
 
 		/// <summary>
@@ -659,9 +659,9 @@ namespace Ludiq.Generated.Aot
 			UnityEngine.Object p0 = default(UnityEngine.Object);
 			UnityEngine.Object p1 = default(UnityEngine.Object);
 			bool o = p0 == p1;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
-			invoker.Invoke(null, p0, p1);
-			invoker.Invoke(null);
+			var stubberInvoker7dbfb708b1084488b18e8dfd79a526a8 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>((System.Reflection.MethodInfo)null);
+			stubberInvoker7dbfb708b1084488b18e8dfd79a526a8.Invoke(null, p0, p1);
+			stubberInvoker7dbfb708b1084488b18e8dfd79a526a8.Invoke(null);
 		}
 
 	}
